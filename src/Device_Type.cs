@@ -6,6 +6,7 @@ namespace SelriTra
         /// GL521M is 0, so an unassigned Device_Type reads as GL521M, not OTHER.
         /// </summary>
         GL521M,
-        OTHER
+        OTHER,
+        GL505M
     }
 }

@@ -124,7 +124,7 @@ namespace SelriTra
         public GL500_GTCFG()
         {
             InitializeComponent();
-            if (Program.device_type == DEVICE_TYPE.GL505M)
+            if (Program.device_type == Device_Type.GL505M)
             {
                 this.label16.Enabled = false;
                 this.CB_BATTERYTYPE_GTCFG.Enabled = false;
@@ -358,7 +358,7 @@ namespace SelriTra
             }
             // ERI changes reach eri_mask only on GL505M, even though the ERI group is shown for
             // every device type.
-            if (Program.device_type == DEVICE_TYPE.GL505M)
+            if (Program.device_type == Device_Type.GL505M)
             {
                 if (sender.Equals(this.CHECKLB_ERIMASK_GTCFG))
                 {
@@ -378,7 +378,7 @@ namespace SelriTra
         }
         private string GetCommandText()
         {
-            if (Program.device_type == DEVICE_TYPE.GL505M)
+            if (Program.device_type == Device_Type.GL505M)
             {
                 // Same padding as below.
                 string strweekmask = Convert.ToString(this.week_mask, 2);
@@ -555,7 +555,7 @@ namespace SelriTra
                 this.CB_BATTERYTYPE_GTCFG.SelectedIndex = int.Parse(strarry[21]);
                 this.NUD_BATTERYLOW_GTCFG.Value = decimal.Parse(strarry[22]);
                 this.CB_FUNCTIONKEY_GTCFG.SelectedIndex = int.Parse(strarry[23]);
-                if (Program.device_type == DEVICE_TYPE.GL505M)
+                if (Program.device_type == Device_Type.GL505M)
                 {
                     // This is read as a decimal number, and only zero versus non-zero matters; it
                     // sets or clears the single ERI item. On other device types field 24 is never

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using BSE.Windows.Forms;
 
 namespace SelriTra
 {

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SelriTra
+{
+    public class AdvanceNumericUpDown : NumericUpDown
+    {
+    }
+}
