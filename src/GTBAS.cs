@@ -341,6 +341,8 @@ namespace SelriTra
                         ret_splited[18], ret_splited[19], ret_splited[20], ret_splited[21], ret_splited[22], ret_splited[23]);
                 }
             }
+            this.command_text = string.Join("^", this.commands);
+            this.Command_Context = this.command_text;
             this.UpdateUI(this.CB_INDEX_GTBAS.SelectedIndex);
         }
 
