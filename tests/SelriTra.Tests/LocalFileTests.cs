@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace SelriTra.Tests
+{
+    public class LocalFileTests : IDisposable
+    {
+        private readonly string path = Path.GetTempFileName();
+
+        public void Dispose()
+        {
+            File.Delete(this.path);
+            Program.mainform.Dispose();
+        }
+
+        [Fact]
+        public void Save_then_Load_into_new_pages_restores_them()
+        {
+            MainForm form = Harness.Start(Device_Type.GL521M);
+            foreach (string tag in DeviceTests.Edits.Keys)
+            {
+                DeviceTests.Edits[tag](form.pages[tag]);
+            }
+            string[] saved = DeviceTests.Edits.Keys.Select(tag => form.pages[tag].Command_Context).ToArray();
+            form.Save_Local(this.path);
+            string[] lines = File.ReadAllLines(this.path);
+            Assert.Equal(18, lines.Length);
+            Assert.DoesNotContain(lines, line => line.StartsWith("AT+GTRTO") || line == "");
+
+            form.Dispose();
+            form = Harness.Start(Device_Type.GL521M);
+            form.Load_Local(this.path);
+            Assert.Equal(saved, DeviceTests.Edits.Keys.Select(tag => form.pages[tag].Command_Context));
+            Assert.Equal("", form.TB_LOG.Text);
+        }
+
+        [Fact]
+        public void A_line_that_cannot_be_parsed_is_reported_and_the_rest_still_load()
+        {
+            MainForm form = Harness.Start(Device_Type.GL521M);
+            File.WriteAllLines(this.path, new[]
+            {
+                "AT+GTAAC=gl521m,x,,,FFFF$",
+                "AT+GTXYZ=gl521m,1,FFFF$",
+                "AT+GTWLT=gl521m,1,2,3,5551,5552,,,,,FFFF$",
+            });
+            form.Load_Local(this.path);
+            Assert.Contains("No page for: AT+GTXYZ", form.TB_LOG.Text);
+            Assert.Equal(2, form.TB_LOG.Lines.Count(line => line != ""));
+            Assert.Equal("AT+GTWLT=gl521m,1,2,3,5551,5552,,,,,FFFF$", form.pages["GTWLT"].Command_Context);
+        }
+    }
+}
