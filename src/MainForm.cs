@@ -485,7 +485,7 @@ namespace SelriTra
             this.Controls.Add(this.TB_SENDBOX);
             this.Controls.Add(this.TB_LOG);
             this.Controls.Add(this.PANEL_TOP);
-            this.ClientSize = new Size(1000, 720);
+            this.ClientSize = new Size(1100, 720);
             this.Name = "MainForm";
             this.PANEL_TOP.ResumeLayout(false);
             this.PANEL_TOP.PerformLayout();

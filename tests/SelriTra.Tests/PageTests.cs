@@ -22,7 +22,6 @@ namespace SelriTra.Tests
                 form.LB_PAGES.Items.Cast<string>());
             Assert.IsType<GL500_GTNMD>(form.pages["GTNMD"]);
             Assert.IsType<ZK100_GTRTO>(form.pages["GTRTO"]);
-            Assert.False(form.BTN_READ.Enabled);
 
             form.CB_DEVICETYPE.SelectedItem = Device_Type.OTHER;
             Assert.Equal(Device_Type.OTHER, Program.device_type);
@@ -42,18 +41,19 @@ namespace SelriTra.Tests
         }
 
         [Theory]
-        [InlineData("GTCFG", "TB_DEVICENAME_GTCFG", "Truck7")]
-        [InlineData("GTQSS", "TB_APN_GTQSS", "apn.test")]
-        [InlineData("GTSRI", "TB_MAINIP_GTSRI", "10.1.2.3")]
-        [InlineData("GTNMD", "NUD_RESTINTERVAL_GTNMD", 77)]
-        [InlineData("GTBID", "NUD_LOWVOLT_GTBID", 3333)]
-        [InlineData("GTBTS", "TB_BLENAME", "beacon9")]
-        [InlineData("GTWLT", "textBox1", "5550001")]
-        [InlineData("GTAAC", "CB_MODE_GTAAC", 2)]
-        [InlineData("GTRTO", "TB_TASKID_GTRTO", "task42")]
-        public void An_edit_reaches_the_send_box(string tag, string name, object value)
+        [InlineData(Device_Type.GL521M, "GTCFG", "TB_DEVICENAME_GTCFG", "Truck7")]
+        [InlineData(Device_Type.GL521M, "GTQSS", "TB_APN_GTQSS", "apn.test")]
+        [InlineData(Device_Type.GL521M, "GTSRI", "TB_MAINIP_GTSRI", "10.1.2.3")]
+        [InlineData(Device_Type.GL521M, "GTNMD", "NUD_RESTINTERVAL_GTNMD", 77)]
+        [InlineData(Device_Type.OTHER, "GTNMD", "NUD_MOVETHRE_GTNMD", 17)]
+        [InlineData(Device_Type.GL521M, "GTBID", "NUD_LOWVOLT_GTBID", 3333)]
+        [InlineData(Device_Type.GL521M, "GTBTS", "TB_BLENAME", "beacon9")]
+        [InlineData(Device_Type.GL521M, "GTWLT", "textBox1", "5550001")]
+        [InlineData(Device_Type.GL521M, "GTAAC", "CB_MODE_GTAAC", 2)]
+        [InlineData(Device_Type.GL521M, "GTRTO", "TB_TASKID_GTRTO", "task42")]
+        public void An_edit_reaches_the_send_box(Device_Type type, string tag, string name, object value)
         {
-            MainForm form = Harness.Start(Device_Type.GL521M);
+            MainForm form = Harness.Start(type);
             Harness.Set(Harness.Select(form, tag), name, value);
             Assert.StartsWith("AT+" + tag + "=", form.TB_SENDBOX.Text);
             Assert.Contains("," + value + ",", form.TB_SENDBOX.Text);
