@@ -115,6 +115,14 @@ namespace SelriTra
         }
 
         /// <summary>
+        /// A command of a MultiCmds_Mark tag is '^'-joined: its parts, one a command.
+        /// </summary>
+        private static string[] Command_Parts(string tag, string context)
+        {
+            return Program.MultiCmds_Mark.Contains(tag) ? context.Split('^') : new string[] { context };
+        }
+
+        /// <summary>
         /// The device took a new password: every page's command gets it in place of the old one.
         /// </summary>
         public void Update_Password(string password)
@@ -216,7 +224,7 @@ namespace SelriTra
             foreach (string tag in tags)
             {
                 string context = type == CommandType.READ ? "AT+" + tag + "?" : this.pages[tag].Command_Context;
-                foreach (string part in Program.MultiCmds_Mark.Contains(tag) ? context.Split('^') : new string[] { context })
+                foreach (string part in Command_Parts(tag, context))
                 {
                     cmds.Add(tag);
                     contexts.Add(part);
@@ -380,8 +388,7 @@ namespace SelriTra
             List<string> lines = new List<string>();
             foreach (string tag in this.Tags_Except(Program.NoSaveLocal_Mark))
             {
-                string context = this.pages[tag].Command_Context;
-                lines.AddRange(Program.MultiCmds_Mark.Contains(tag) ? context.Split('^') : new string[] { context });
+                lines.AddRange(Command_Parts(tag, this.pages[tag].Command_Context));
             }
             File.WriteAllLines(path, lines.ToArray());
         }
