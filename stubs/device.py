@@ -33,6 +33,10 @@ def store(tag, fields):
     global password
     if fields[0] != password:
         return ["ERROR:PASSWORD"]
+    # The GTBID page reads a Standard Beacon's (model 5) read interval and beacon number at
+    # reply fields 41 and 42, where models 0 and 3 keep their own two values.
+    if tag == "GTBID" and fields[3] == "5":
+        del fields[11]
     if tag in LISTS:
         at, first, size = LISTS[tag]
         start, end = int(fields[at]), int(fields[at + 1])

@@ -45,6 +45,12 @@ namespace SelriTra.Tests
         };
 
         /// <summary>
+        /// A Standard Beacon (model 5) on the GTBID page, whose read interval and beacon number take other reply fields.
+        /// </summary>
+        internal static readonly Action<UC> StandardBeacon = p => { Harness.Set(p, "CB_ENABLE_GTBID", 1); Harness.Set(p, "CB_ACCESSMODEL_GTBAS", 3);
+            Harness.Set(p, "NUD_STANDARD_GTBID", 120); Harness.Set(p, "NUD_BEACONNUM_GTBID", 25); };
+
+        /// <summary>
         /// What a page shows: its command, but for GTBID, whose reply brings all thirty MACs.
         /// </summary>
         internal static string Shown(UC page)
@@ -68,14 +74,15 @@ namespace SelriTra.Tests
         [InlineData(Device_Type.OTHER, "GTNMD")]
         [InlineData(Device_Type.GL521M, "GTBAS")]
         [InlineData(Device_Type.GL521M, "GTBID")]
+        [InlineData(Device_Type.GL521M, "GTBID", true)]
         [InlineData(Device_Type.GL521M, "GTBTS")]
         [InlineData(Device_Type.GL521M, "GTWLT")]
         [InlineData(Device_Type.GL521M, "GTAAC")]
-        public void Send_then_Read_into_new_pages_restores_them(Device_Type type, string tag)
+        public void Send_then_Read_into_new_pages_restores_them(Device_Type type, string tag, bool standardBeacon = false)
         {
             MainForm form = Harness.Start(type);
             UC page = Harness.Select(form, tag);
-            Edits[tag](page);
+            (standardBeacon ? StandardBeacon : Edits[tag])(page);
             string sent = Shown(page);
             Harness.Click(form, form.BTN_SEND);
             Assert.True(form.running.Cmd_TotalResult, form.TB_LOG.Text);
