@@ -111,7 +111,7 @@ namespace SelriTra
             {
                 return;
             }
-            this.TB_SENDBOX.Text = Program.MultiCmds_Mark.Contains(tag) ? context.Split('^')[index] : context;
+            this.TB_SENDBOX.Text = Command_Parts(tag, context)[index];
         }
 
         /// <summary>
