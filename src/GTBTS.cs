@@ -94,7 +94,7 @@ namespace SelriTra
             }
             else if (sender.Equals(CB_BEACONTYPE))
             {
-                para1 = CB_BEACONTYPE.SelectedIndex.ToString();
+                para1 = CB_ADVERDATATYPE.SelectedIndex == 0 ? string.Empty : CB_BEACONTYPE.SelectedIndex.ToString();
                 // Type 0 takes the BLE MAC as the ID, so the ID box is locked, but para2 is still
                 // sent.
                 if (CB_BEACONTYPE.SelectedIndex == 0)

@@ -73,6 +73,17 @@ namespace SelriTra.Tests
         }
 
         [Fact]
+        public void GTBTS_sends_a_beacon_type_only_with_data_type_1()
+        {
+            MainForm form = Harness.Start(Device_Type.GL521M);
+            Tracker_UC.UC page = Harness.Select(form, "GTBTS");
+            Assert.Equal("", page.Command_Context.Split(',')[16]);
+            Harness.Set(page, "CB_ADVERDATATYPE", 1);
+            Harness.Set(page, "CB_BEACONTYPE", 1);
+            Assert.Equal("1", page.Command_Context.Split(',')[16]);
+        }
+
+        [Fact]
         public void GL505M_gives_GTCFG_its_event_list()
         {
             MainForm form = Harness.Start(Device_Type.GL505M);
