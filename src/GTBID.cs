@@ -856,20 +856,6 @@ namespace SelriTra
                 // is read from 9 plus its offset from the start.
                 maclist[i - 1].Text = array[9 + i - num];
             }
-            app_masK = Convert.ToUInt32(array[4], 16);
-            uint num3 = 1u;
-            for (int k = 0; k < CHECKLB_APPEND_GTBID.Items.Count; k++)
-            {
-                if ((num3 & app_masK) == num3)
-                {
-                    CHECKLB_APPEND_GTBID.SetItemChecked(k, true);
-                }
-                else
-                {
-                    CHECKLB_APPEND_GTBID.SetItemChecked(k, false);
-                }
-                num3 <<= 1;
-            }
             string text;
             if ((text = array[3]) != null)
             {
@@ -885,6 +871,22 @@ namespace SelriTra
                         CB_ACCESSMODEL_GTBAS.SelectedIndex = 2;
                         break;
                 }
+            }
+            // Changing the model rebuilds the append list and checks every item, so the mask is read
+            // only after the model is selected.
+            app_masK = Convert.ToUInt32(array[4], 16);
+            uint num3 = 1u;
+            for (int k = 0; k < CHECKLB_APPEND_GTBID.Items.Count; k++)
+            {
+                if ((num3 & app_masK) == num3)
+                {
+                    CHECKLB_APPEND_GTBID.SetItemChecked(k, true);
+                }
+                else
+                {
+                    CHECKLB_APPEND_GTBID.SetItemChecked(k, false);
+                }
+                num3 <<= 1;
             }
             NUD_LOWVOLT_GTBID.Value = decimal.Parse(array[5]);
             if (CB_ACCESSMODEL_GTBAS.SelectedIndex == 0)

@@ -37,6 +37,21 @@ namespace SelriTra.Tests
         }
 
         [Fact]
+        public void Load_restores_a_GTBID_mask_saved_under_another_model()
+        {
+            MainForm form = Harness.Start(Device_Type.GL521M);
+            Harness.Set(form.pages["GTBID"], "CHECKLB_APPEND_GTBID", 3);
+            string saved = form.pages["GTBID"].Command_Context;
+            form.Save_Local(this.path);
+
+            form.Dispose();
+            form = Harness.Start(Device_Type.GL521M);
+            Harness.Set(form.pages["GTBID"], "CB_ACCESSMODEL_GTBAS", 3);
+            form.Load_Local(this.path);
+            Assert.Equal(saved, form.pages["GTBID"].Command_Context);
+        }
+
+        [Fact]
         public void A_line_that_cannot_be_parsed_is_reported_and_the_rest_still_load()
         {
             MainForm form = Harness.Start(Device_Type.GL521M);
