@@ -861,7 +861,9 @@ namespace SelriTra
             this.CB_ACCESSTYPE_GTBAS.Items.AddRange(new object[] {
             "0: No Bluetooth accessory",
             "6: Beacon Multi-Functional Sensor",
-            "8: External input/output Bluetooth accessory"});
+            "8: External input/output Bluetooth accessory",
+            "10: WID300 Bluetooth accessory",
+            "9: 100XB Bluetooth temperature sensor"});
             this.CB_ACCESSTYPE_GTBAS.Location = new System.Drawing.Point(139, 77);
             this.CB_ACCESSTYPE_GTBAS.Name = "CB_ACCESSTYPE_GTBAS";
             this.CB_ACCESSTYPE_GTBAS.Size = new System.Drawing.Size(313, 22);

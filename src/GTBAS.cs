@@ -389,9 +389,8 @@ namespace SelriTra
                     this.CB_ACCESSTYPE_GTBAS.SelectedIndex = 2;
                     break;
                 case "9":
-                    this.CB_ACCESSTYPE_GTBAS.SelectedIndex = 3;
+                    this.CB_ACCESSTYPE_GTBAS.SelectedIndex = 4;
                     break;
-                // Types 9 and 10 both select list position 3.
                 case "10":
                     this.CB_ACCESSTYPE_GTBAS.SelectedIndex = 3;
                     break;
@@ -466,6 +465,16 @@ namespace SelriTra
                 this.NUD_HIGHTEMP3_GTBAS.Value = decimal.Parse(temp_hum[1]);
                 this.NUD_VALIDITY2_GTBAS.Value = decimal.Parse(settings[index++]);
                 this.NUD_SENDINTERVAL2_GTBAS.Value = decimal.Parse(settings[index++]);
+            }
+            else if (settings[2].Equals("9"))
+            {
+                // Type 9 sends its settings as five plain fields: temperature mode, low and high
+                // temperature, validity and send interval.
+                this.CB_TEMPMODE_2_GTBAS.SelectedIndex = int.Parse(settings[index++]);
+                this.NUD_LOWTEMP_GTBAS.Value = decimal.Parse(settings[index++]);
+                this.NUD_HIGHTEMP_GTBAS.Value = decimal.Parse(settings[index++]);
+                this.NUD_VALIDITY_GTBAS.Value = decimal.Parse(settings[index++]);
+                this.NUD_SENDINTERVAL_GTBAS.Value = decimal.Parse(settings[index++]);
             }
 
         }

@@ -52,6 +52,33 @@ namespace SelriTra.Tests
         }
 
         [Fact]
+        public void Load_shows_GTBAS_slots_of_type_9_and_10_as_saved()
+        {
+            MainForm form = Harness.Start(Device_Type.GL521M);
+            Tracker_UC.UC page = form.pages["GTBAS"];
+            Harness.Set(page, "CB_INDEX_GTBAS", 1);
+            Harness.Set(page, "CB_ACCESSTYPE_GTBAS", 3);
+            Harness.Set(page, "CB_INDEX_GTBAS", 0);
+            Harness.Set(page, "CB_ACCESSTYPE_GTBAS", 4);
+            Harness.Set(page, "NUD_LOWVOLT_GTBTS", 3);
+            Harness.Set(page, "CB_TEMPMODE_2_GTBAS", 2);
+            Harness.Set(page, "NUD_LOWTEMP_GTBAS", -15);
+            Harness.Set(page, "NUD_HIGHTEMP_GTBAS", 40);
+            Harness.Set(page, "NUD_VALIDITY_GTBAS", 5);
+            Harness.Set(page, "NUD_SENDINTERVAL_GTBAS", 600);
+            string saved = page.Command_Context;
+            form.Save_Local(this.path);
+
+            form.Dispose();
+            form = Harness.Start(Device_Type.GL521M);
+            form.Load_Local(this.path);
+            Assert.Equal(saved, form.pages["GTBAS"].Command_Context);
+            Harness.Set(form.pages["GTBAS"], "CB_INDEX_GTBAS", 1);
+            Assert.Equal(saved, form.pages["GTBAS"].Command_Context);
+            Assert.Equal("", form.TB_LOG.Text);
+        }
+
+        [Fact]
         public void A_line_that_cannot_be_parsed_is_reported_and_the_rest_still_load()
         {
             MainForm form = Harness.Start(Device_Type.GL521M);
