@@ -149,7 +149,7 @@ namespace SelriTra
             }
             // Handlers are attached before the defaults below are assigned, so each default passes
             // through CommandTextChanged and the masks match the controls.
-            this.Command_Context_Changed += new EventHandler(GTBZA_Command_Context_Changed);
+            this.Command_Context_Changed += new EventHandler(GTCFG_Command_Context_Changed);
             this.CHECK_EVENTALL_GTCFG.CheckedChanged += new EventHandler(CommandTextChanged);
             this.CHECK_APGSMODE_GTCFG.CheckedChanged += new EventHandler(CommandTextChanged);
             this.CHECK_WEEKREPORTALL_GTCFG.CheckedChanged += new EventHandler(CommandTextChanged);
@@ -207,7 +207,7 @@ namespace SelriTra
             this.Command_Context = GetCommandText();
         }
 
-        private void GTBZA_Command_Context_Changed(object sender, EventArgs e)
+        private void GTCFG_Command_Context_Changed(object sender, EventArgs e)
         {
             // Pushes the current text and this page's index to the main form's send box.
             Program.mainform.Fill_SendBox("GTCFG", this.Command_Context, this.Command_Index);

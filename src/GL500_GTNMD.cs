@@ -406,7 +406,7 @@ namespace SelriTra
         {
             InitializeComponent();
 
-            this.Command_Context_Changed += new EventHandler(GTAIS_Command_Context_Changed);
+            this.Command_Context_Changed += new EventHandler(GTNMD_Command_Context_Changed);
             // 事件注册
             this.CHECKLB_MODE_GTNMD.ItemCheck += new ItemCheckEventHandler(CommandTextChanged);
             this.CHECK_MODEALL_GTNMD.CheckedChanged += new EventHandler(CommandTextChanged);
@@ -424,7 +424,7 @@ namespace SelriTra
             this.Command_Context = GetCommandText();
         }
         
-        private void GTAIS_Command_Context_Changed(object sender, EventArgs e)
+        private void GTNMD_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTNMD", Command_Context, this.Command_Index);
         }

@@ -11,7 +11,7 @@ namespace SelriTra
 		public GTNMD()
 		{
 			this.InitializeComponent();
-			base.Command_Context_Changed += this.GTAIS_Command_Context_Changed;
+			base.Command_Context_Changed += this.GTNMD_Command_Context_Changed;
 			this.NUD_NONMOVE_GTNMD.ValueChanged += this.CommandTextChanged;
 			this.NUD_MOVEDUR_GTNMD.ValueChanged += this.CommandTextChanged;
 			this.NUD_MOVETHRE_GTNMD.ValueChanged += this.CommandTextChanged;
@@ -162,7 +162,7 @@ namespace SelriTra
 			base.ResumeLayout(false);
 		}
 
-		private void GTAIS_Command_Context_Changed(object sender, EventArgs e)
+		private void GTNMD_Command_Context_Changed(object sender, EventArgs e)
 		{
 			Program.mainform.Fill_SendBox("GTNMD", base.Command_Context, base.Command_Index);
 		}
