@@ -266,7 +266,7 @@ namespace SelriTra
                 // These handlers are also wired to ItemCheck through delegate contravariance, so
                 // the cast recovers the index and the new state. ItemCheck fires before the list
                 // changes, which is why the masks use NewValue instead of reading CheckedItems.
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                 {
                     // For example, checking item 5 sets 0x0020, which is sent as "0020".
@@ -279,7 +279,7 @@ namespace SelriTra
             }
             else if (sender.Equals(this.CHECKLB_GSMMASK_GTCFG))
             {
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                 {
                     this.gsm_mask |= (UInt16)(1 << ee.Index);
@@ -291,7 +291,7 @@ namespace SelriTra
             }
             else if (sender.Equals(this.CHECKLB_REPORTMASK_GTCFG))
             {
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                 {
                     this.report_mask |= (UInt16)(1 << ee.Index);
@@ -303,7 +303,7 @@ namespace SelriTra
             }
             else if (sender.Equals(this.CHECKLB_WEEKREPORT_GTCFG))
             {
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                 {
                     // For example, Monday "Include GPS" is index 8, and weekarry[8] = 10 sets
@@ -346,7 +346,7 @@ namespace SelriTra
             }
             else if (sender.Equals(this.CHECKLB_GNSSMODE_GTCFG))
             {
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                 {
                     this.gnss_mask |= (UInt16)(1 << ee.Index);
@@ -362,7 +362,7 @@ namespace SelriTra
             {
                 if (sender.Equals(this.CHECKLB_ERIMASK_GTCFG))
                 {
-                    ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                    ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                     if (ee.NewValue == CheckState.Checked)
                     {
                         this.eri_mask |= (UInt32)(1 << ee.Index);

@@ -452,7 +452,7 @@ namespace SelriTra
             }
             else if (sender.Equals(this.CHECKLB_MODE_GTNMD))
             {
-                ItemCheckEventArgs args = (System.Windows.Forms.ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs args = (ItemCheckEventArgs)e;
                 if (args.NewValue == CheckState.Checked)
                 {
                     this.mask_mode |= (byte)(1 << args.Index);

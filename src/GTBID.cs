@@ -555,7 +555,7 @@ namespace SelriTra
             {
                 // ItemCheck fires before the check state changes, so NewValue is used rather than
                 // the list's checked items. Each item index is one bit of the mask.
-                ItemCheckEventArgs itemCheckEventArgs = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs itemCheckEventArgs = (ItemCheckEventArgs)e;
                 if (itemCheckEventArgs.NewValue == CheckState.Checked)
                 {
                     // Only bits 0 to 7 survive the byte cast. Model 5 uses seven items, so all
@@ -564,7 +564,7 @@ namespace SelriTra
                 }
                 else
                 {
-                    app_masK &= (uint)((byte)(~(1 << itemCheckEventArgs.Index)));
+                    app_masK &= (byte)(~(1 << itemCheckEventArgs.Index));
                 }
             }
             else if (sender.Equals(NUD_START1_GTBID))
