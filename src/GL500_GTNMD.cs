@@ -477,7 +477,7 @@ namespace SelriTra
         
         private string GetCommandText()
         {
-            string command ="AT+GTNMD=" +
+            return "AT+GTNMD=" +
                 Program.password + "," +
                 (this.CHECK_SENSORENABLE_GTNMD.Checked ? "1" : "0") + "," +
                 this.mask_mode.ToString("X1") + "," +
@@ -494,8 +494,6 @@ namespace SelriTra
                 "" + "," +
                 "" + "," +
                 "FFFF$";
-
-            return command;
         }
 
         public override bool ParseCmd(string ret)

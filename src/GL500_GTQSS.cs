@@ -88,7 +88,7 @@ namespace SelriTra
         {
             // The placeholder order is the field order sent to the device. ParseCmd reads reply
             // fields 2 to 16 in the same order, so both must change together.
-            string strSend = string.Format("AT+GTQSS={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},FFFF$",Program.password,
+            return string.Format("AT+GTQSS={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},FFFF$",Program.password,
                 TB_APN_GTQSS.Text, //STR_1
                 TB_USERNAME_GTQSS.Text, //STR_2
                 TB_PASSWORD_GTQSS.Text, //STR_3
@@ -105,7 +105,6 @@ namespace SelriTra
                 CHECK_SMSACKENABLE_GTQSS.Checked ? 1 : 0,//BOOL_1
                 NUD_NETWORKHOLDTIME_GTQSS.Value //UINT16_4
                 );
-            return strSend;
         }
 
         public override bool ParseCmd(string ret)

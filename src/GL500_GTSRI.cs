@@ -85,7 +85,7 @@ namespace SelriTra
         {
             // Each SelectedIndex is sent as the field value, so the order of each combo's items
             // must match the device codes. The field order must not change.
-            string ret_value = string.Format("AT+GTSRI={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},FFFF$",
+            return string.Format("AT+GTSRI={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},FFFF$",
                     Program.password,//0
                     CB_REPORTMODE_GTSRI.SelectedIndex,//1
                     CB_MANUALNET_GTSRI.SelectedIndex,//2
@@ -102,7 +102,6 @@ namespace SelriTra
                     CB_PROTOCLOFORMAT_GTSRI.SelectedIndex,//13
                     NUD_DNSLOOKUP_GTSRI.Value
                     );
-            return ret_value;
         }
 
         public override bool ParseCmd(string ret)

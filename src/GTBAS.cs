@@ -59,13 +59,11 @@ namespace SelriTra
             this.CB_HUMMODE_GTBAS.SelectedIndex = 0;
             this.CB_TEMPMODE_2_GTBAS.SelectedIndex = 0;
 
-            int temp = 1;
             for (int i = 0; i < this.CHECKLB_APPEND_GTBAS.Items.Count; i++)
             {
                 // Checking every item sets bits 0 to 5 through the ItemCheck handler, so the
                 // default mask is 0x3F.
                 this.CHECKLB_APPEND_GTBAS.SetItemChecked(i, true);
-                temp <<= 1;
             }
 
             // Handlers are attached before this loop. Each SelectedIndex assignment therefore runs

@@ -533,11 +533,9 @@ namespace SelriTra
             }
             CB_ENABLE_GTBID.SelectedIndex = 0;
             CB_ACCESSMODEL_GTBAS.SelectedIndex = 0;
-            int num3 = 1;
             for (int k = 0; k < CHECKLB_APPEND_GTBID.Items.Count; k++)
             {
                 CHECKLB_APPEND_GTBID.SetItemChecked(k, true);
-                num3 <<= 1;
             }
             // Builds the first command after every handler has run.
             base.Command_Context = GetCommandText();
@@ -631,11 +629,9 @@ namespace SelriTra
                     collapsableGroup4.Visible = false;
                     collapsableGroup5.Visible = true;
                 }
-                int num = 1;
                 for (int i = 0; i < CHECKLB_APPEND_GTBID.Items.Count; i++)
                 {
                     CHECKLB_APPEND_GTBID.SetItemChecked(i, true);
-                    num <<= 1;
                 }
             }
             base.Command_Context = GetCommandText();
@@ -665,10 +661,9 @@ namespace SelriTra
             }
             if (CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1) == "5")
             {
-                string text2 = "";
                 // Model 5 sends a fixed voltage of 0, range 1 to 1 and one empty MAC field. The
                 // read interval and beacon number take fields 12 and 13.
-                return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), 0, "", 1, 1, text2, "", "", NUD_STANDARD_GTBID.Value, NUD_BEACONNUM_GTBID.Value, "", "", "", "", "", "", "", "");
+                return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), 0, "", 1, 1, "", "", "", NUD_STANDARD_GTBID.Value, NUD_BEACONNUM_GTBID.Value, "", "", "", "", "", "", "", "");
             }
             int num = 0;
             // Detection mode item 1 is sent as code 2, matching its "2:" label.

@@ -192,7 +192,6 @@ namespace SelriTra
 
 		public override bool ParseCmd(string ret)
 		{
-			bool flag;
 			try
 			{
 				string[] array = ret.Split(new char[] { ',' });
@@ -202,14 +201,13 @@ namespace SelriTra
 				this.NUD_NONMOVE_GTNMD.Value = decimal.Parse(array[2]);
 				this.NUD_MOVEDUR_GTNMD.Value = decimal.Parse(array[3]);
 				this.NUD_MOVETHRE_GTNMD.Value = decimal.Parse(array[4]);
-				flag = true;
+				return true;
 			}
 			catch (Exception ex)
 			{
 				Program.mainform.Throw_ParseException(ex.Message);
-				flag = false;
+				return false;
 			}
-			return flag;
 		}
 
 		private IContainer components;

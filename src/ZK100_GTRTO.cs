@@ -80,16 +80,12 @@ namespace SelriTra
 
         private string GetCommandText()
         {
-            string result;
-
             // There are ten comma-separated fields ending in "$". Parameter1 is its index (0 or 1)
             // and expire time is in seconds (0–86400). With defaults, the fields after the
             // password read "1,,0,,,,0,,FFFF".
-            result = String.Format("AT+GTRTO={0},{1},{2},{3},{4},{5},{6},{7},{8},{9}$",
+            return String.Format("AT+GTRTO={0},{1},{2},{3},{4},{5},{6},{7},{8},{9}$",
                 Program.password, str_sub, "", CB_PARAMETER1_GTRTO.SelectedIndex, TB_TASKID_GTRTO.Text,
                 CB_COMMAND_GTRTO.Text, TB_UTC_GTRTO.Text, NUD_EXPIRTTIME_GTRTO.Value, "", "FFFF");
-
-            return result;
         }
 
         protected override void Dispose(bool disposing)
