@@ -59,13 +59,13 @@ namespace SelriTra
             // ValueChanged again, and that second pass leaves it unchanged.
             if (sender.Equals(NUD_HEARTBEAT_GTQSS))
             {
-                if (NUD_HEARTBEAT_GTQSS.Value == new decimal(1))
+                if (NUD_HEARTBEAT_GTQSS.Value == 1)
                 {
-                    NUD_HEARTBEAT_GTQSS.Value = new decimal(5);
+                    NUD_HEARTBEAT_GTQSS.Value = 5;
                 }
-                else if (NUD_HEARTBEAT_GTQSS.Value <= new decimal(4))
+                else if (NUD_HEARTBEAT_GTQSS.Value <= 4)
                 {
-                    NUD_HEARTBEAT_GTQSS.Value = new decimal(0);
+                    NUD_HEARTBEAT_GTQSS.Value = 0;
                 }
                 
             }
@@ -115,21 +115,21 @@ namespace SelriTra
                 // out-of-range value throws and is reported below, and controls set before the
                 // failure keep their new values.
                 string[] stringRet = ret.Split(new char[] { ',' });
-                TB_APN_GTQSS.Text = (stringRet[2]);
-                TB_USERNAME_GTQSS.Text = (stringRet[3]);
-                TB_PASSWORD_GTQSS.Text = (stringRet[4]);
+                TB_APN_GTQSS.Text = stringRet[2];
+                TB_USERNAME_GTQSS.Text = stringRet[3];
+                TB_PASSWORD_GTQSS.Text = stringRet[4];
                 CB_REPORTMODE_GTQSS.SelectedIndex = int.Parse(stringRet[5]);
                 CB_PROTOCLOFORMAT_GTQSS.SelectedIndex = int.Parse(stringRet[6]);
                 CB_ENABLEBUFFER_GTQSS.SelectedIndex = int.Parse(stringRet[7]);
-                TB_MAINIP_GTQSS.Text = (stringRet[8]);
+                TB_MAINIP_GTQSS.Text = stringRet[8];
                 NUD_MAINPORT_GTQSS.Value = int.Parse(stringRet[9]);
-                TB_BACKIP_GTQSS.Text = (stringRet[10]);
+                TB_BACKIP_GTQSS.Text = stringRet[10];
                 NUD_BACKPORT_GTQSS.Value = decimal.Parse(stringRet[11]);
-                TB_SMSGATEWAY_GTQSS.Text = (stringRet[12]);
-                NUD_HEARTBEAT_GTQSS.Value = decimal.Parse((stringRet[13]));
+                TB_SMSGATEWAY_GTQSS.Text = stringRet[12];
+                NUD_HEARTBEAT_GTQSS.Value = decimal.Parse(stringRet[13]);
                 CB_ENABLESACK_GTQSS.SelectedIndex = int.Parse(stringRet[14]);
                 // Only the exact text "1" checks the box.
-                CHECK_SMSACKENABLE_GTQSS.Checked = stringRet[15].Equals("1") ? true : false;
+                CHECK_SMSACKENABLE_GTQSS.Checked = stringRet[15].Equals("1");
                 NUD_NETWORKHOLDTIME_GTQSS.Value = decimal.Parse(stringRet[16]);
                 return true;
             }
