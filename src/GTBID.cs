@@ -488,26 +488,26 @@ namespace SelriTra
             InitializeComponent();
             // MAC rows are 30 px apart. Each text box sits 90 px right of its label and 5 px above
             // it: row 1 has the label at (10,10) and the box at (100,5).
-            int num = 10;
-            int num2 = 10;
+            int x = 10;
+            int y = 10;
             for (int i = 0; i < 30; i++)
             {
                 Label label = new Label();
                 label.Text = "MAC" + (i + 1) + ":";
                 label.Size = new Size(70, 14);
-                label.Location = new Point(num, num2);
+                label.Location = new Point(x, y);
                 panel2.Controls.Add(label);
-                num += 90;
-                num2 -= 5;
+                x += 90;
+                y -= 5;
                 TextBox textBox = new TextBox();
                 // At most 12 characters per MAC entry.
                 textBox.MaxLength = 12;
                 textBox.Size = new Size(250, 22);
-                textBox.Location = new Point(num, num2);
+                textBox.Location = new Point(x, y);
                 panel2.Controls.Add(textBox);
                 maclist.Add(textBox);
-                num = 10;
-                num2 += 35;
+                x = 10;
+                y += 35;
             }
             // Handlers are attached before the model is selected. Selecting it then fires
             // CommandTextChanged, which builds the append list and mask before the first command
@@ -583,7 +583,7 @@ namespace SelriTra
             }
             else if (sender.Equals(CB_ACCESSMODEL_GTBAS))
             {
-                string text = CB_ACCESSMODEL_GTBAS.Text.Substring(0, CB_ACCESSMODEL_GTBAS.Text.IndexOf(":"));
+                string model = CB_ACCESSMODEL_GTBAS.Text.Substring(0, CB_ACCESSMODEL_GTBAS.Text.IndexOf(":"));
                 label4.Visible = true;
                 label10.Visible = true;
                 NUD_LOWVOLT_GTBID.Visible = true;
@@ -598,7 +598,7 @@ namespace SelriTra
                 CHECKLB_APPEND_GTBID.Items.Add("Reserved");
                 CB_WIDMODE_GTBID.Visible = true;
                 label5.Visible = true;
-                if (text == "5")
+                if (model == "5")
                 {
                     // For model 5, the battery voltage item becomes Reserved and RSSI is added at
                     // index 6, which is bit 6.
@@ -614,7 +614,7 @@ namespace SelriTra
                     label10.Visible = false;
                     NUD_LOWVOLT_GTBID.Visible = false;
                 }
-                else if (text == "3" || text == "4")
+                else if (model == "3" || model == "4")
                 {
                     collapsableGroup2.Visible = true;
                     collapsableGroup3.Visible = true;
@@ -622,7 +622,7 @@ namespace SelriTra
                     collapsableGroup5.Visible = false;
                     NUD_INTERVAL_GTBID.Maximum = 600m;
                 }
-                else if (text == "0")
+                else if (model == "0")
                 {
                     collapsableGroup2.Visible = true;
                     collapsableGroup3.Visible = false;
@@ -646,18 +646,18 @@ namespace SelriTra
         {
             if (CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1) == "0")
             {
-                string text = "";
+                string keyfob_macs = "";
                 // Start never exceeds end, so at least one MAC is joined. With start 2 and end 4,
                 // boxes 1 to 3 give "A,B,C".
                 for (int i = (int)NUD_START1_GTBID.Value; i <= (int)NUD_END1_GTBID.Value; i++)
                 {
-                    text = text + maclist[i - 1].Text + ",";
+                    keyfob_macs = keyfob_macs + maclist[i - 1].Text + ",";
                 }
-                if (text.EndsWith(","))
+                if (keyfob_macs.EndsWith(","))
                 {
-                    text = text.Substring(0, text.Length - 1);
+                    keyfob_macs = keyfob_macs.Substring(0, keyfob_macs.Length - 1);
                 }
-                return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), NUD_LOWVOLT_GTBID.Value, "", NUD_START1_GTBID.Value, NUD_END1_GTBID.Value, text, "", "", NUD_KEYFOBDETECT_GTBID.Value, "", "", "", "", "", "", "", "", "");
+                return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), NUD_LOWVOLT_GTBID.Value, "", NUD_START1_GTBID.Value, NUD_END1_GTBID.Value, keyfob_macs, "", "", NUD_KEYFOBDETECT_GTBID.Value, "", "", "", "", "", "", "", "", "");
             }
             if (CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1) == "5")
             {
@@ -665,22 +665,22 @@ namespace SelriTra
                 // read interval and beacon number take fields 12 and 13.
                 return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), 0, "", 1, 1, "", "", "", NUD_STANDARD_GTBID.Value, NUD_BEACONNUM_GTBID.Value, "", "", "", "", "", "", "", "");
             }
-            int num = 0;
+            int wid_mode = 0;
             // Detection mode item 1 is sent as code 2, matching its "2:" label.
             if (CB_WIDMODE_GTBID.SelectedIndex == 1)
             {
-                num = 2;
+                wid_mode = 2;
             }
-            string text3 = "";
+            string wid_macs = "";
             for (int j = (int)NUD_START1_GTBID.Value; j <= (int)NUD_END1_GTBID.Value; j++)
             {
-                text3 = text3 + maclist[j - 1].Text + ",";
+                wid_macs = wid_macs + maclist[j - 1].Text + ",";
             }
-            if (text3.EndsWith(","))
+            if (wid_macs.EndsWith(","))
             {
-                text3 = text3.Substring(0, text3.Length - 1);
+                wid_macs = wid_macs.Substring(0, wid_macs.Length - 1);
             }
-            return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), NUD_LOWVOLT_GTBID.Value, "", NUD_START1_GTBID.Value, NUD_END1_GTBID.Value, text3, "", num, NUD_INTERVAL_GTBID.Value, "", "", "", "", "", "", "", "", "");
+            return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), NUD_LOWVOLT_GTBID.Value, "", NUD_START1_GTBID.Value, NUD_END1_GTBID.Value, wid_macs, "", wid_mode, NUD_INTERVAL_GTBID.Value, "", "", "", "", "", "", "", "", "");
         }
 
         /// <summary>
@@ -728,10 +728,10 @@ namespace SelriTra
                 NUD_STANDARD_GTBID.Value = decimal.Parse(array[41]);
                 NUD_BEACONNUM_GTBID.Value = decimal.Parse(array[42]);
                 app_masK = Convert.ToUInt32(array[5], 16);
-                uint num = 1u;
+                uint bit = 1u;
                 for (int i = 0; i < CHECKLB_APPEND_GTBID.Items.Count; i++)
                 {
-                    if ((num & app_masK) == num)
+                    if ((bit & app_masK) == bit)
                     {
                         CHECKLB_APPEND_GTBID.SetItemChecked(i, true);
                     }
@@ -739,74 +739,62 @@ namespace SelriTra
                     {
                         CHECKLB_APPEND_GTBID.SetItemChecked(i, false);
                     }
-                    num <<= 1;
+                    bit <<= 1;
                 }
                 return;
             }
-            // This loop runs once. `continue` ends parsing for model 0.
-            for (int j = 0; j < 1; j++)
+            CB_ENABLE_GTBID.SelectedIndex = int.Parse(array[3]);
+            // An unknown model code leaves the current model selection unchanged.
+            switch (array[4])
             {
-                CB_ENABLE_GTBID.SelectedIndex = int.Parse(array[3]);
-                string text;
-                // An unknown model code leaves the current model selection unchanged.
-                if ((text = array[4]) != null)
-                {
-                    switch (text)
-                    {
-                        case "0":
-                            CB_ACCESSMODEL_GTBAS.SelectedIndex = 0;
-                            break;
-                        case "3":
-                            CB_ACCESSMODEL_GTBAS.SelectedIndex = 1;
-                            break;
-                        case "4":
-                            CB_ACCESSMODEL_GTBAS.SelectedIndex = 2;
-                            break;
-                    }
-                }
-                NUD_LOWVOLT_GTBID.Value = decimal.Parse(array[6]);
-                for (int k = 0; k < 30; k++)
-                {
-                    maclist[k + j * 30].Text = array[10 + k];
-                }
-                app_masK = Convert.ToUInt32(array[5], 16);
-                uint num2 = 1u;
-                for (int l = 0; l < CHECKLB_APPEND_GTBID.Items.Count; l++)
-                {
-                    if ((num2 & app_masK) == num2)
-                    {
-                        CHECKLB_APPEND_GTBID.SetItemChecked(l, true);
-                    }
-                    else
-                    {
-                        CHECKLB_APPEND_GTBID.SetItemChecked(l, false);
-                    }
-                    num2 <<= 1;
-                }
-                if (CB_ACCESSMODEL_GTBAS.SelectedIndex == 0)
-                {
-                    collapsableGroup5.Visible = true;
-                    collapsableGroup3.Visible = false;
-                    NUD_KEYFOBDETECT_GTBID.Value = decimal.Parse(array[42]);
-                    continue;
-                }
-                collapsableGroup5.Visible = false;
-                collapsableGroup3.Visible = true;
-                string text2;
-                if ((text2 = array[41]) != null)
-                {
-                    switch (text2)
-                    {
-                        case "0":
-                            CB_WIDMODE_GTBID.SelectedIndex = 0;
-                            break;
-                        case "2":
-                            CB_WIDMODE_GTBID.SelectedIndex = 1;
-                            break;
-                    }
-                }
-                NUD_INTERVAL_GTBID.Value = decimal.Parse(array[42]);
+                case "0":
+                    CB_ACCESSMODEL_GTBAS.SelectedIndex = 0;
+                    break;
+                case "3":
+                    CB_ACCESSMODEL_GTBAS.SelectedIndex = 1;
+                    break;
+                case "4":
+                    CB_ACCESSMODEL_GTBAS.SelectedIndex = 2;
+                    break;
             }
+            NUD_LOWVOLT_GTBID.Value = decimal.Parse(array[6]);
+            for (int k = 0; k < 30; k++)
+            {
+                maclist[k].Text = array[10 + k];
+            }
+            app_masK = Convert.ToUInt32(array[5], 16);
+            uint mask_bit = 1u;
+            for (int l = 0; l < CHECKLB_APPEND_GTBID.Items.Count; l++)
+            {
+                if ((mask_bit & app_masK) == mask_bit)
+                {
+                    CHECKLB_APPEND_GTBID.SetItemChecked(l, true);
+                }
+                else
+                {
+                    CHECKLB_APPEND_GTBID.SetItemChecked(l, false);
+                }
+                mask_bit <<= 1;
+            }
+            if (CB_ACCESSMODEL_GTBAS.SelectedIndex == 0)
+            {
+                collapsableGroup5.Visible = true;
+                collapsableGroup3.Visible = false;
+                NUD_KEYFOBDETECT_GTBID.Value = decimal.Parse(array[42]);
+                return;
+            }
+            collapsableGroup5.Visible = false;
+            collapsableGroup3.Visible = true;
+            switch (array[41])
+            {
+                case "0":
+                    CB_WIDMODE_GTBID.SelectedIndex = 0;
+                    break;
+                case "2":
+                    CB_WIDMODE_GTBID.SelectedIndex = 1;
+                    break;
+            }
+            NUD_INTERVAL_GTBID.Value = decimal.Parse(array[42]);
         }
 
         private void Parse_from_Local(string ret)
@@ -842,38 +830,34 @@ namespace SelriTra
             // the stored start down. Values outside a control's range throw, and ParseCmd reports
             // the throw.
             NUD_START1_GTBID.Value = decimal.Parse(array[7]);
-            int num = (int)NUD_START1_GTBID.Value;
+            int start = (int)NUD_START1_GTBID.Value;
             NUD_END1_GTBID.Value = decimal.Parse(array[8]);
-            int num2 = (int)NUD_END1_GTBID.Value;
-            for (int i = num; i <= num2; i++)
+            int end = (int)NUD_END1_GTBID.Value;
+            for (int i = start; i <= end; i++)
             {
                 // The first saved MAC field is index 9, whatever the start index is. MAC number i
                 // is read from 9 plus its offset from the start.
-                maclist[i - 1].Text = array[9 + i - num];
+                maclist[i - 1].Text = array[9 + i - start];
             }
-            string text;
-            if ((text = array[3]) != null)
+            switch (array[3])
             {
-                switch (text)
-                {
-                    case "0":
-                        CB_ACCESSMODEL_GTBAS.SelectedIndex = 0;
-                        break;
-                    case "3":
-                        CB_ACCESSMODEL_GTBAS.SelectedIndex = 1;
-                        break;
-                    case "4":
-                        CB_ACCESSMODEL_GTBAS.SelectedIndex = 2;
-                        break;
-                }
+                case "0":
+                    CB_ACCESSMODEL_GTBAS.SelectedIndex = 0;
+                    break;
+                case "3":
+                    CB_ACCESSMODEL_GTBAS.SelectedIndex = 1;
+                    break;
+                case "4":
+                    CB_ACCESSMODEL_GTBAS.SelectedIndex = 2;
+                    break;
             }
             // Changing the model rebuilds the append list and checks every item, so the mask is read
             // only after the model is selected.
             app_masK = Convert.ToUInt32(array[4], 16);
-            uint num3 = 1u;
+            uint mask_bit = 1u;
             for (int k = 0; k < CHECKLB_APPEND_GTBID.Items.Count; k++)
             {
-                if ((num3 & app_masK) == num3)
+                if ((mask_bit & app_masK) == mask_bit)
                 {
                     CHECKLB_APPEND_GTBID.SetItemChecked(k, true);
                 }
@@ -881,7 +865,7 @@ namespace SelriTra
                 {
                     CHECKLB_APPEND_GTBID.SetItemChecked(k, false);
                 }
-                num3 <<= 1;
+                mask_bit <<= 1;
             }
             NUD_LOWVOLT_GTBID.Value = decimal.Parse(array[5]);
             if (CB_ACCESSMODEL_GTBAS.SelectedIndex == 0)
@@ -891,25 +875,21 @@ namespace SelriTra
                 // Saved commands hold only the MACs from start to end, so every later field shifts
                 // by end minus start. With start 3 and end 5 the MACs sit at 9 to 11, the mode at
                 // 13 and the interval at 14.
-                NUD_KEYFOBDETECT_GTBID.Value = decimal.Parse(array[12 + num2 - num]);
+                NUD_KEYFOBDETECT_GTBID.Value = decimal.Parse(array[12 + end - start]);
                 return;
             }
             collapsableGroup5.Visible = false;
             collapsableGroup3.Visible = true;
-            string text2;
-            if ((text2 = array[11 + num2 - num]) != null)
+            switch (array[11 + end - start])
             {
-                switch (text2)
-                {
-                    case "0":
-                        CB_WIDMODE_GTBID.SelectedIndex = 0;
-                        break;
-                    case "2":
-                        CB_WIDMODE_GTBID.SelectedIndex = 1;
-                        break;
-                }
+                case "0":
+                    CB_WIDMODE_GTBID.SelectedIndex = 0;
+                    break;
+                case "2":
+                    CB_WIDMODE_GTBID.SelectedIndex = 1;
+                    break;
             }
-            NUD_INTERVAL_GTBID.Value = decimal.Parse(array[12 + num2 - num]);
+            NUD_INTERVAL_GTBID.Value = decimal.Parse(array[12 + end - start]);
         }
     }
 }
