@@ -560,8 +560,8 @@ namespace SelriTra
                     // This is read as a decimal number, and only zero versus non-zero matters; it
                     // sets or clears the single ERI item. On other device types field 24 is never
                     // read.
-                    UInt32 tempeventmask=Convert.ToUInt32(strarry[24]);
-                    if (tempeventmask == 0)
+                    UInt32 reply_eri_mask=Convert.ToUInt32(strarry[24]);
+                    if (reply_eri_mask == 0)
                     {
                         this.CHECKLB_ERIMASK_GTCFG.SetItemChecked(0, false);
                     }

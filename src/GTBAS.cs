@@ -16,8 +16,8 @@ namespace SelriTra
         private string[] commands = new string[10];
 
         // 标志位
-        private byte app_masK;
-        private byte app_masK_type8;
+        private byte app_mask;
+        private byte app_mask_type8;
 
         private int last_select;
 
@@ -101,11 +101,11 @@ namespace SelriTra
                 {
                     // ItemCheck is raised before the item's state changes, so the new state comes
                     // from NewValue. Item i owns bit i, and the six items fit in one byte.
-                    this.app_masK |= (byte)(1<<e1.Index);
+                    this.app_mask |= (byte)(1<<e1.Index);
                 }
                 else
                 {
-                    this.app_masK &= (byte)~(1 << e1.Index);
+                    this.app_mask &= (byte)~(1 << e1.Index);
                 }
 
             }
@@ -188,11 +188,11 @@ namespace SelriTra
                 }
             }
                 // Types at list positions 2 and 3 keep only the low four mask bits (name, MAC,
-                // status, voltage); for example, app_masK 0x3F gives 0x0F. GetCommandText sends
+                // status, voltage); for example, app_mask 0x3F gives 0x0F. GetCommandText sends
                 // this reduced mask for types 8 and 10.
                 if((this.CB_ACCESSTYPE_GTBAS.SelectedIndex == 2)||(this.CB_ACCESSTYPE_GTBAS.SelectedIndex == 3))
                 {
-                this.app_masK_type8 = (byte)(this.app_masK & 0xF);
+                this.app_mask_type8 = (byte)(this.app_mask & 0xF);
                 }
             // Only the selected slot is rebuilt. All ten slots are then rejoined, as in
             // "c0^c1^...^c9".
@@ -222,7 +222,7 @@ namespace SelriTra
                 return string.Format("AT+GTBAS={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$",
                     Program.password, this.CB_INDEX_GTBAS.SelectedIndex, this.CB_ACCESSTYPE_GTBAS.Text.Substring(0, 1),
                     this.CB_ACCESSMODEL_GTBAS.Visible ? this.CB_ACCESSMODEL_GTBAS.SelectedIndex.ToString() : string.Empty,
-                    this.TB_ACCESSNAME_GTBAS.Text, this.TB_ACCESSMAC_GTBAS.Text, this.app_masK.ToString("X4"),this.NUD_READINTERVAL_GTBTS.Value,
+                    this.TB_ACCESSNAME_GTBAS.Text, this.TB_ACCESSMAC_GTBAS.Text, this.app_mask.ToString("X4"),this.NUD_READINTERVAL_GTBTS.Value,
                     this.NUD_LOWVOLT_GTBTS.Value,
                     string.IsNullOrEmpty(this.CB_NUMBER.Text.Trim()) ? string.Empty : "1," + this.CB_ACCESSORYAVAILABLEREPORT.SelectedIndex.ToString(),
                     this.CB_TEMPMODE_2_GTBAS.SelectedIndex.ToString(),this.NUD_LOWTEMP_GTBAS.Value.ToString(),this.NUD_HIGHTEMP_GTBAS.Value.ToString(),this.NUD_VALIDITY_GTBAS.Value.ToString(),
@@ -238,7 +238,7 @@ namespace SelriTra
                         Program.password, this.CB_INDEX_GTBAS.SelectedIndex,
                         this.CB_ACCESSTYPE_GTBAS.Text.Substring(0, 1) == "8" ? this.CB_ACCESSTYPE_GTBAS.Text.Substring(0, 1) : this.CB_ACCESSTYPE_GTBAS.Text.Substring(0, 2),
                         this.CB_ACCESSMODEL_GTBAS.Visible ? this.CB_ACCESSMODEL_GTBAS.SelectedIndex.ToString() : string.Empty,
-                        this.TB_ACCESSNAME_GTBAS.Text, this.TB_ACCESSMAC_GTBAS.Text, this.app_masK_type8.ToString("X4"), this.NUD_READINTERVAL_GTBTS.Value,
+                        this.TB_ACCESSNAME_GTBAS.Text, this.TB_ACCESSMAC_GTBAS.Text, this.app_mask_type8.ToString("X4"), this.NUD_READINTERVAL_GTBTS.Value,
                         this.NUD_LOWVOLT_GTBTS.Value,
                         string.IsNullOrEmpty(this.CB_NUMBER.Text.Trim()) ? string.Empty : "1," + this.CB_ACCESSORYAVAILABLEREPORT.SelectedIndex.ToString(),
                         this.PANEL_TYPE6.Visible ? this.CB_TEMPMODE_GTBAS.SelectedIndex.ToString() + "|" + this.CB_HUMMODE_GTBAS.SelectedIndex.ToString() : string.Empty,
@@ -257,7 +257,7 @@ namespace SelriTra
                 return string.Format("AT+GTBAS={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$",
                 Program.password, this.CB_INDEX_GTBAS.SelectedIndex, this.CB_ACCESSTYPE_GTBAS.Text.Substring(0, 1),
                     this.CB_ACCESSMODEL_GTBAS.Visible ? this.CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1) : string.Empty,
-                    this.TB_ACCESSNAME_GTBAS.Text, this.TB_ACCESSMAC_GTBAS.Text, this.app_masK.ToString("X4"), this.NUD_READINTERVAL_GTBTS.Value,
+                    this.TB_ACCESSNAME_GTBAS.Text, this.TB_ACCESSMAC_GTBAS.Text, this.app_mask.ToString("X4"), this.NUD_READINTERVAL_GTBTS.Value,
                     this.NUD_LOWVOLT_GTBTS.Value,
                     string.IsNullOrEmpty(this.CB_NUMBER.Text.Trim()) ? string.Empty : "1," + this.CB_ACCESSORYAVAILABLEREPORT.SelectedIndex.ToString(),
                     this.PANEL_TYPE6.Visible ? this.CB_TEMPMODE_GTBAS.SelectedIndex.ToString() + "|" + this.CB_HUMMODE_GTBAS.SelectedIndex.ToString() : string.Empty,
@@ -413,11 +413,11 @@ namespace SelriTra
             this.TB_ACCESSMAC_GTBAS.Text = settings[5];
             // The mask is parsed as hex, so "003F" gives 63. A value above FF throws
             // OverflowException.
-            app_masK = Convert.ToByte(settings[6], 16);
+            app_mask = Convert.ToByte(settings[6], 16);
             byte temp = 1;
             for (int i = 0; i < this.CHECKLB_APPEND_GTBAS.Items.Count; i++)
             {
-                if ((this.app_masK & temp) == temp)
+                if ((this.app_mask & temp) == temp)
                 {
                     this.CHECKLB_APPEND_GTBAS.SetItemChecked(i, true);
                 }
@@ -453,14 +453,14 @@ namespace SelriTra
                 // limits. Each value must fall within its control's Minimum and Maximum, or the
                 // assignment throws.
                 string[] temp_mode = settings[index++].Split(new char[] { '|' });
-                string[] temp_temp = settings[index++].Split(new char[] { '|' });
-                string[] temp_hum = settings[index++].Split(new char[] { '|' });
+                string[] temp_low = settings[index++].Split(new char[] { '|' });
+                string[] temp_high = settings[index++].Split(new char[] { '|' });
                 this.CB_TEMPMODE_GTBAS.SelectedIndex = int.Parse(temp_mode[0]);
                 this.CB_HUMMODE_GTBAS.SelectedIndex = int.Parse(temp_mode[1]);
-                this.NUD_LOWTEMP2_GTBAS.Value = decimal.Parse(temp_temp[0]);
-                this.NUD_LOWTEMP3_GTBAS.Value = decimal.Parse(temp_temp[1]);
-                this.NUD_HIGHTEMP2_GTBAS.Value = decimal.Parse(temp_hum[0]);
-                this.NUD_HIGHTEMP3_GTBAS.Value = decimal.Parse(temp_hum[1]);
+                this.NUD_LOWTEMP2_GTBAS.Value = decimal.Parse(temp_low[0]);
+                this.NUD_LOWTEMP3_GTBAS.Value = decimal.Parse(temp_low[1]);
+                this.NUD_HIGHTEMP2_GTBAS.Value = decimal.Parse(temp_high[0]);
+                this.NUD_HIGHTEMP3_GTBAS.Value = decimal.Parse(temp_high[1]);
                 this.NUD_VALIDITY2_GTBAS.Value = decimal.Parse(settings[index++]);
                 this.NUD_SENDINTERVAL2_GTBAS.Value = decimal.Parse(settings[index++]);
             }

@@ -88,7 +88,7 @@ namespace SelriTra
         /// <summary>
         /// Append mask. Bit n mirrors item n of the append list.
         /// </summary>
-        private uint app_masK;
+        private uint app_mask;
         #endregion
 
         protected override void Dispose(bool disposing)
@@ -558,11 +558,11 @@ namespace SelriTra
                 {
                     // Only bits 0 to 7 survive the byte cast. Model 5 uses seven items, so all
                     // checked gives 0x7F, sent as "007F".
-                    app_masK |= (byte)(1 << itemCheckEventArgs.Index);
+                    app_mask |= (byte)(1 << itemCheckEventArgs.Index);
                 }
                 else
                 {
-                    app_masK &= (byte)(~(1 << itemCheckEventArgs.Index));
+                    app_mask &= (byte)(~(1 << itemCheckEventArgs.Index));
                 }
             }
             else if (sender.Equals(NUD_START1_GTBID))
@@ -589,7 +589,7 @@ namespace SelriTra
                 NUD_LOWVOLT_GTBID.Visible = true;
                 // Items.Clear raises no ItemCheck, so the mask is zeroed by hand. Re-checking
                 // every item below then sets one bit per item through ItemCheck.
-                app_masK = 0u;
+                app_mask = 0u;
                 CHECKLB_APPEND_GTBID.Items.Clear();
                 CHECKLB_APPEND_GTBID.Items.Add("Reserved");
                 CHECKLB_APPEND_GTBID.Items.Add("Bluetooth accessory MAC");
@@ -657,13 +657,13 @@ namespace SelriTra
                 {
                     keyfob_macs = keyfob_macs.Substring(0, keyfob_macs.Length - 1);
                 }
-                return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), NUD_LOWVOLT_GTBID.Value, "", NUD_START1_GTBID.Value, NUD_END1_GTBID.Value, keyfob_macs, "", "", NUD_KEYFOBDETECT_GTBID.Value, "", "", "", "", "", "", "", "", "");
+                return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_mask.ToString("X4"), NUD_LOWVOLT_GTBID.Value, "", NUD_START1_GTBID.Value, NUD_END1_GTBID.Value, keyfob_macs, "", "", NUD_KEYFOBDETECT_GTBID.Value, "", "", "", "", "", "", "", "", "");
             }
             if (CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1) == "5")
             {
                 // Model 5 sends a fixed voltage of 0, range 1 to 1 and one empty MAC field. The
                 // read interval and beacon number take fields 12 and 13.
-                return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), 0, "", 1, 1, "", "", "", NUD_STANDARD_GTBID.Value, NUD_BEACONNUM_GTBID.Value, "", "", "", "", "", "", "", "");
+                return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_mask.ToString("X4"), 0, "", 1, 1, "", "", "", NUD_STANDARD_GTBID.Value, NUD_BEACONNUM_GTBID.Value, "", "", "", "", "", "", "", "");
             }
             int wid_mode = 0;
             // Detection mode item 1 is sent as code 2, matching its "2:" label.
@@ -680,7 +680,7 @@ namespace SelriTra
             {
                 wid_macs = wid_macs.Substring(0, wid_macs.Length - 1);
             }
-            return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_masK.ToString("X4"), NUD_LOWVOLT_GTBID.Value, "", NUD_START1_GTBID.Value, NUD_END1_GTBID.Value, wid_macs, "", wid_mode, NUD_INTERVAL_GTBID.Value, "", "", "", "", "", "", "", "", "");
+            return string.Format("AT+GTBID={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, "", CB_ENABLE_GTBID.SelectedIndex, CB_ACCESSMODEL_GTBAS.Text.Substring(0, 1), app_mask.ToString("X4"), NUD_LOWVOLT_GTBID.Value, "", NUD_START1_GTBID.Value, NUD_END1_GTBID.Value, wid_macs, "", wid_mode, NUD_INTERVAL_GTBID.Value, "", "", "", "", "", "", "", "", "");
         }
 
         /// <summary>
@@ -727,11 +727,11 @@ namespace SelriTra
                 CB_ENABLE_GTBID.SelectedIndex = int.Parse(array[3]);
                 NUD_STANDARD_GTBID.Value = decimal.Parse(array[41]);
                 NUD_BEACONNUM_GTBID.Value = decimal.Parse(array[42]);
-                app_masK = Convert.ToUInt32(array[5], 16);
+                app_mask = Convert.ToUInt32(array[5], 16);
                 uint bit = 1u;
                 for (int i = 0; i < CHECKLB_APPEND_GTBID.Items.Count; i++)
                 {
-                    if ((bit & app_masK) == bit)
+                    if ((bit & app_mask) == bit)
                     {
                         CHECKLB_APPEND_GTBID.SetItemChecked(i, true);
                     }
@@ -762,11 +762,11 @@ namespace SelriTra
             {
                 maclist[k].Text = array[10 + k];
             }
-            app_masK = Convert.ToUInt32(array[5], 16);
+            app_mask = Convert.ToUInt32(array[5], 16);
             uint mask_bit = 1u;
             for (int l = 0; l < CHECKLB_APPEND_GTBID.Items.Count; l++)
             {
-                if ((mask_bit & app_masK) == mask_bit)
+                if ((mask_bit & app_mask) == mask_bit)
                 {
                     CHECKLB_APPEND_GTBID.SetItemChecked(l, true);
                 }
@@ -810,11 +810,11 @@ namespace SelriTra
                 // interval and beacon number land at the fixed indexes 12 and 13.
                 NUD_STANDARD_GTBID.Value = decimal.Parse(array[12]);
                 NUD_BEACONNUM_GTBID.Value = decimal.Parse(array[13]);
-                app_masK = Convert.ToUInt32(array[4], 16);
+                app_mask = Convert.ToUInt32(array[4], 16);
                 uint bit = 1u;
                 for (int j = 0; j < CHECKLB_APPEND_GTBID.Items.Count; j++)
                 {
-                    if ((bit & app_masK) == bit)
+                    if ((bit & app_mask) == bit)
                     {
                         CHECKLB_APPEND_GTBID.SetItemChecked(j, true);
                     }
@@ -853,11 +853,11 @@ namespace SelriTra
             }
             // Changing the model rebuilds the append list and checks every item, so the mask is read
             // only after the model is selected.
-            app_masK = Convert.ToUInt32(array[4], 16);
+            app_mask = Convert.ToUInt32(array[4], 16);
             uint mask_bit = 1u;
             for (int k = 0; k < CHECKLB_APPEND_GTBID.Items.Count; k++)
             {
-                if ((mask_bit & app_masK) == mask_bit)
+                if ((mask_bit & app_mask) == mask_bit)
                 {
                     CHECKLB_APPEND_GTBID.SetItemChecked(k, true);
                 }

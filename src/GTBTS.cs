@@ -43,8 +43,8 @@ namespace SelriTra
         /// Beacon type and beacon ID as sent in the command. They are cleared while the advertising
         /// data type is 0.
         /// </summary>
-        private string para1 = string.Empty;
-        private string para2 = string.Empty;
+        private string beacon_type = string.Empty;
+        private string beacon_id = string.Empty;
         private void CommandTextChanged(object sender, EventArgs e)
         {
             // Each branch updates only what depends on its sender. The command text is rebuilt for
@@ -54,14 +54,14 @@ namespace SelriTra
                 if (CB_ADVERDATATYPE.SelectedIndex == 0)
                 {
                     collapsableGroup2.Visible = false;
-                    para1 = string.Empty;
-                    para2 = string.Empty;
+                    beacon_type = string.Empty;
+                    beacon_id = string.Empty;
                 }
                 else
                 {
                     collapsableGroup2.Visible = true;
-                    para1 = CB_BEACONTYPE.SelectedIndex.ToString();
-                    para2 = TB_BEACONID.Text;
+                    beacon_type = CB_BEACONTYPE.SelectedIndex.ToString();
+                    beacon_id = TB_BEACONID.Text;
                 }
             }
             else if (sender.Equals(CB_MODE))
@@ -94,9 +94,9 @@ namespace SelriTra
             }
             else if (sender.Equals(CB_BEACONTYPE))
             {
-                para1 = CB_ADVERDATATYPE.SelectedIndex == 0 ? string.Empty : CB_BEACONTYPE.SelectedIndex.ToString();
-                // Type 0 takes the BLE MAC as the ID, so the ID box is locked, but para2 is still
-                // sent.
+                beacon_type = CB_ADVERDATATYPE.SelectedIndex == 0 ? string.Empty : CB_BEACONTYPE.SelectedIndex.ToString();
+                // Type 0 takes the BLE MAC as the ID, so the ID box is locked, but beacon_id is
+                // still sent.
                 if (CB_BEACONTYPE.SelectedIndex == 0)
                 {
                     TB_BEACONID.Enabled = false;
@@ -108,7 +108,7 @@ namespace SelriTra
             }
             else if (sender.Equals(TB_BEACONID))
             {
-                para2 = TB_BEACONID.Text;
+                beacon_id = TB_BEACONID.Text;
             }
             this.Command_Context = GetCommandText();
         }
@@ -138,8 +138,8 @@ namespace SelriTra
                 CB_PALEVEL.SelectedIndex,
                 NUD_ADVEINTERVAL.Value,
                 CB_ADVERDATATYPE.SelectedIndex,
-                para1,
-                para2,
+                beacon_type,
+                beacon_id,
                 "",
                 "",
                 "",
@@ -169,11 +169,11 @@ namespace SelriTra
                 CB_POWERMODE.SelectedIndex = int.Parse(str[13]);
                 CB_PALEVEL.SelectedIndex = int.Parse(str[14]);
                 NUD_ADVEINTERVAL.Value = decimal.Parse(str[15]);
-                // Setting the data type runs the handler, which fills para1 and para2 from the
-                // current controls, so the reply values must be assigned after it.
+                // Setting the data type runs the handler, which fills beacon_type and beacon_id from
+                // the current controls, so the reply values must be assigned after it.
                 CB_ADVERDATATYPE.SelectedIndex = int.Parse(str[16]);
-                para1 = str[17];
-                para2 = str[18];
+                beacon_type = str[17];
+                beacon_id = str[18];
                 if (CB_ADVERDATATYPE.SelectedIndex == 1)
                 {
                     CB_BEACONTYPE.SelectedIndex = int.Parse(str[17]);
