@@ -503,7 +503,7 @@ namespace SelriTra
                 // Reply fields are positional: field 2 is sensor enable, 3 the hex mask, 4 to 7
                 // the numeric values, 8 the report mode.
                 string[] msg = ret.Split(',');
-                byte index = 0x01;
+                byte bit = 0x01;
 
                 this.CHECK_SENSORENABLE_GTNMD.Checked = msg[2].Equals("1");
                 this.mask_mode = Convert.ToByte(msg[3], 16);
@@ -511,11 +511,11 @@ namespace SelriTra
                 // rebuilds the command. Higher bits from the reply are kept.
                 for (int i = 0; i < this.CHECKLB_MODE_GTNMD.Items.Count; i++)
                 {
-                    if ((index & this.mask_mode) == index)
+                    if ((bit & this.mask_mode) == bit)
                         this.CHECKLB_MODE_GTNMD.SetItemChecked(i, true);
                     else
                         this.CHECKLB_MODE_GTNMD.SetItemChecked(i, false);
-                    index <<= 1;
+                    bit <<= 1;
                 }
                 // A value outside a control's Minimum or Maximum throws. Controls set before the
                 // failure keep their new values.

@@ -117,7 +117,7 @@ namespace SelriTra
             {
                 // The type code is the text before ":", so "6: Beacon..." gives "6". Every branch
                 // starts from the shared defaults set just below.
-                string temp = this.CB_ACCESSTYPE_GTBAS.Text.Substring(0,this.CB_ACCESSTYPE_GTBAS.Text.IndexOf(":"));
+                string type = this.CB_ACCESSTYPE_GTBAS.Text.Substring(0,this.CB_ACCESSTYPE_GTBAS.Text.IndexOf(":"));
                 this.PANEL_TYPE6.Visible = false;
                 this.PANEL_TYPE7.Visible = false;
                 this.CB_ACCESSMODEL_GTBAS.Enabled = false;
@@ -125,7 +125,7 @@ namespace SelriTra
                 this.label10.Visible = true;
                 this.label5.Text = "Accessory MAC:";
                 this.NUD_LOWVOLT_GTBTS.Maximum = 5000;
-                if (temp == "6")
+                if (type == "6")
                 {
                     this.PANEL_TYPE6.Visible = true;
                     this.CB_ACCESSMODEL_GTBAS.Enabled = true;
@@ -135,7 +135,7 @@ namespace SelriTra
                     this.CB_ACCESSMODEL_GTBAS.Items.Add("5: WTH301");
                     this.CB_ACCESSMODEL_GTBAS.SelectedIndex = 0;
                 }
-                else if (temp == "8")
+                else if (type == "8")
                 {
                     this.CB_ACCESSMODEL_GTBAS.Enabled = true;
                     this.CB_ACCESSMODEL_GTBAS.Items.Clear();
@@ -143,7 +143,7 @@ namespace SelriTra
                     this.CB_ACCESSMODEL_GTBAS.SelectedIndex = 0;
                     this.NUD_LOWVOLT_GTBTS.Enabled = false;
                 }
-                else if (temp == "9")
+                else if (type == "9")
                 {
                     this.PANEL_TYPE7.Visible = true;
                     this.CB_ACCESSMODEL_GTBAS.Enabled = true;
@@ -157,7 +157,7 @@ namespace SelriTra
                     this.NUD_LOWVOLT_GTBTS.Maximum = 4;
                     this.NUD_LOWVOLT_GTBTS.Value = 1;
                 }
-                else if (temp == "10")
+                else if (type == "10")
                 {
                     this.CB_ACCESSMODEL_GTBAS.Enabled = true;
                     this.CB_ACCESSMODEL_GTBAS.Items.Clear();
@@ -165,7 +165,7 @@ namespace SelriTra
                     this.CB_ACCESSMODEL_GTBAS.SelectedIndex = 0;
                     this.NUD_LOWVOLT_GTBTS.Enabled = true;
                 }
-                else if (temp == "0")
+                else if (type == "0")
                 {
                     this.CB_ACCESSMODEL_GTBAS.Items.Clear();
                     this.CB_ACCESSMODEL_GTBAS.Items.Add("0: WTH300");
@@ -414,10 +414,10 @@ namespace SelriTra
             // The mask is parsed as hex, so "003F" gives 63. A value above FF throws
             // OverflowException.
             app_mask = Convert.ToByte(settings[6], 16);
-            byte temp = 1;
+            byte bit = 1;
             for (int i = 0; i < this.CHECKLB_APPEND_GTBAS.Items.Count; i++)
             {
-                if ((this.app_mask & temp) == temp)
+                if ((this.app_mask & bit) == bit)
                 {
                     this.CHECKLB_APPEND_GTBAS.SetItemChecked(i, true);
                 }
@@ -425,7 +425,7 @@ namespace SelriTra
                 {
                     this.CHECKLB_APPEND_GTBAS.SetItemChecked(i, false);
                 }
-                temp <<= 1;
+                bit <<= 1;
             }
             this.NUD_READINTERVAL_GTBTS.Value = decimal.Parse(settings[7]);
             // An empty voltage field leaves the current value unchanged.
