@@ -176,8 +176,7 @@ namespace SelriTra
 		{
 			// FFFF$ is a placeholder that ATCOMMAND replaces with the next Program.CmdIdx value as
 			// four digits. The five empty arguments keep those trailing fields present but blank.
-			return string.Format("AT+GTNMD={0},{1},{2},{3},{4},{5},{6},{7},{8},FFFF$", new object[]
-			{
+			return string.Format("AT+GTNMD={0},{1},{2},{3},{4},{5},{6},{7},{8},FFFF$",
 				Program.password,
 				this.NUD_NONMOVE_GTNMD.Value,
 				this.NUD_MOVEDUR_GTNMD.Value,
@@ -186,8 +185,7 @@ namespace SelriTra
 				"",
 				"",
 				"",
-				""
-			});
+				"");
 		}
 
 		public override bool ParseCmd(string ret)

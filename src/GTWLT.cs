@@ -123,7 +123,7 @@ namespace SelriTra
                     str = str + ",";
                 }
             }
-            return string.Format("AT+GTWLT={0},{1},{2},{3},{4},{5},{6},{7},{8},FFFF$", new object[] { Program.password, this.CB_NUMBERFILTER_GTWLT.SelectedIndex, this.NUD_START_GTWLT.Value, this.NUD_END_GTWLT.Value, str, "", "", "", "" });
+            return string.Format("AT+GTWLT={0},{1},{2},{3},{4},{5},{6},{7},{8},FFFF$", Program.password, this.CB_NUMBERFILTER_GTWLT.SelectedIndex, this.NUD_START_GTWLT.Value, this.NUD_END_GTWLT.Value, str, "", "", "", "");
         }
 
         private void GTWLT_Command_Context_Changed(object sender, EventArgs e)
